@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using Stubs;
-using UnityEngineProxy;
 using Xunit;
 
 namespace UnityEngineProxy.Tests {

@@ -46,8 +46,12 @@ namespace UnityEngineProxy.Tests {
             call.Invoke(null, BindingFlags.DoNotWrapExceptions, null, new[] { self, value }, null);
         }
 
+        private static bool TakesFloat(MethodInfo call) {
+            return call.GetParameters()[1].ParameterType == typeof(float);
+        }
+
         private static object AnyValue(MethodInfo call) {
-            return call.GetParameters()[1].ParameterType == typeof(float) ? 1f : (object)IntPtr.Zero;
+            return TakesFloat(call) ? 1f : (object)IntPtr.Zero;
         }
 
         [Fact]
@@ -217,7 +221,7 @@ namespace UnityEngineProxy.Tests {
             Assert.Equal(104, calls.Length);
             var self = Create();
             float value = 1f;
-            foreach (MethodInfo call in calls.Where(c => c.GetParameters()[1].ParameterType == typeof(float))) {
+            foreach (MethodInfo call in calls.Where(TakesFloat)) {
                 Invoke(call, self, value++);
             }
             foreach (MethodInfo call in calls.Where(c => c.Name.Contains("_set_"))) {
@@ -227,7 +231,7 @@ namespace UnityEngineProxy.Tests {
             }
 
             value = 1f;
-            foreach (MethodInfo call in calls.Where(c => c.GetParameters()[1].ParameterType == typeof(float))) {
+            foreach (MethodInfo call in calls.Where(TakesFloat)) {
                 Assert.Equal(value++, Held(self, call.Name));
             }
             foreach (MethodInfo call in calls.Where(c => c.Name.Contains("_set_"))) {

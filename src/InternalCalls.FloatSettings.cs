@@ -1,7 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-
-#pragma warning disable CS0649, CS0169
 
 namespace UnityEngineProxy
 {

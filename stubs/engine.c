@@ -130,7 +130,7 @@ static const char *const float_names[FLOAT_COUNT] = {
 };
 
 struct object {
-    float joints[JOINT_COUNT][4];
+    float joints[JOINT_COUNT][ROTATION]; /* room for the largest value, a rotation */
     float floats[FLOAT_COUNT];
 };
 
